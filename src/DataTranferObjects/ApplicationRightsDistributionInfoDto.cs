@@ -3,20 +3,6 @@ using Billing.Shared.DataTranferObjects;
 
 namespace Billing.Shared.DataTranferObjects
 {
-    public class ApplicationRightsDistributionInfoDto
-    {
-
-        /// <summary>
-        /// An empty string means no error; the two lists start empty, so callers can iterate them
-        /// without a null check.
-        /// </summary>
-        public string ErrorMessage { get; set; } = "";
-        public List<ApplicationRightsDistributionDto> Distribution { get; set; } = new List<ApplicationRightsDistributionDto>();
-
-        public List<ApplicationRightsDistributionDto> ReDistribution { get; set; } = new List<ApplicationRightsDistributionDto>();
-    }
-
-
     /// <summary>
     /// One row per regional type, with a unit value and a total for each year from 22 to 26, plus
     /// the equivalent hectares and the amount to redistribute.
