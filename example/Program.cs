@@ -1,5 +1,4 @@
 using System.Text.Json;
-using Billing.Shared;
 using Billing.Shared.DataTranferObjects;
 
 namespace Billing.Shared.Example

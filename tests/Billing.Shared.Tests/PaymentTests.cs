@@ -48,14 +48,16 @@ namespace Billing.Shared.Tests
             var page = JsonSerializer.Deserialize<PaymentPagingDto>(JsonSerializer.Serialize(new PaymentPagingDto { Count = 9, Results = new List<PaymentDto> { payment } }))!;
             var offers = JsonSerializer.Deserialize<OfferPagingDto>(JsonSerializer.Serialize(new OfferPagingDto { Count = 1, Results = new List<OfferDto> { offer } }))!;
             var read = page.Results.Single();
+            var child = read.ChildPayments.Single();
+            var readOffer = offers.Results.Single();
 
             Assert.Equal(9, page.Count);
-            Assert.Equal((short)PaymentState.Pending, read.ChildPayments.Single().PaymentState);
-            Assert.Equal((short)PaymentType.InterBankWinbank, read.ChildPayments.Single().PaymentType);
-            Assert.Equal((40, 30m), (read.ChildPayments.Single().Parent_Payment, read.ChildPayments.Single().Amount));
+            Assert.Equal((short)PaymentState.Pending, child.PaymentState);
+            Assert.Equal((short)PaymentType.InterBankWinbank, child.PaymentType);
+            Assert.Equal((40, 30m), (child.Parent_Payment, child.Amount));
             Assert.Equal(("PAG", 150m), (read.PaymentDetails.Items.Single().ServiceCode, read.PaymentDetails.Items.Single().CalculatedAmount));
             Assert.Equal((short)PaymentAction.PaymentCreateSemiDoneChild, read.PaymentLogs.Single().PaymentAction);
-            Assert.Equal(("PAG", "1024"), (offers.Results.Single().OfferDetails.Items.Single().ServiceCode, offers.Results.Single().ApplicationSummary!.Id));
+            Assert.Equal(("PAG", "1024"), (readOffer.OfferDetails.Items.Single().ServiceCode, readOffer.ApplicationSummary!.Id));
 
             Assert.Equal(Enumerable.Range(1, 16), PaymentExport.Columns.Keys);
             foreach (var name in PaymentExport.Columns.Values)

@@ -18,7 +18,7 @@ namespace Billing.Shared.Tests
             {
                 var regionType = Enum.Parse<RightRegionType>(bpe.ToString());
                 var entry = RightsHelper.RightsInfo.Values.Single(i => i.RegionalType == (int)regionType);
-                var byCast = RightsHelper.RightsInfo.Values.Single(i => i.RegionalType == (int)(RightRegionType)bpe);
+                var byCast = RightsHelper.RightsInfo.Values.Single(i => i.RegionalType == (int)bpe);
 
                 Assert.Equal(expectedCodes[bpe], entry.Code);
                 Assert.Same(entry, RightsHelper.RightsInfo[entry.Code]);
