@@ -20,9 +20,9 @@ namespace Billing.Shared
         public static Dictionary<string, RightDistributionInfo> RightsInfo =
             new ()
             {
-                { RegionalTypeVoskotopia, new RightDistributionInfo() {  RegionalType = 3, Code = RegionalTypeVoskotopia, Name = "Βοσκοτοπικές εκτάσεις (ΠΕ1)", LowerLimit = 1, UpperLimit = 17, ContributionPerHectar = 177, EquivalentHectarCorrectionFactor = 1, RightCorrection = 0.724559041, UnitValue2026 = 147.862 } },
-                { RegionalTypeArosimes, new RightDistributionInfo() { RegionalType = 1, Code = RegionalTypeArosimes, Name = "Αρόσημες εκτάσεις (ΠΕ2)", LowerLimit = 2, UpperLimit = 11, ContributionPerHectar = 138, EquivalentHectarCorrectionFactor = 1.55M, RightCorrection = 0.825244657, UnitValue2026 = 211.152 } },
-                { RegionalTypeMonimes, new RightDistributionInfo() { RegionalType = 2, Code = RegionalTypeMonimes, Name = "Μόνιμες Καλλιέργειες (ΠΕ3)", LowerLimit = 1, UpperLimit = 4, ContributionPerHectar = 116, EquivalentHectarCorrectionFactor = 4.25M, RightCorrection = 0.803775711, UnitValue2026 = 254.799 } },
+                { RegionalTypeVoskotopia, new RightDistributionInfo() {  RegionalType = (int)RightRegionType.Voskotopia, Code = RegionalTypeVoskotopia, Name = "Βοσκοτοπικές εκτάσεις (ΠΕ1)", LowerLimit = 1, UpperLimit = 17, ContributionPerHectar = 177, EquivalentHectarCorrectionFactor = 1, RightCorrection = 0.724559041, UnitValue2026 = 147.862 } },
+                { RegionalTypeArosimes, new RightDistributionInfo() { RegionalType = (int)RightRegionType.Arosimes, Code = RegionalTypeArosimes, Name = "Αρόσημες εκτάσεις (ΠΕ2)", LowerLimit = 2, UpperLimit = 11, ContributionPerHectar = 138, EquivalentHectarCorrectionFactor = 1.55M, RightCorrection = 0.825244657, UnitValue2026 = 211.152 } },
+                { RegionalTypeMonimes, new RightDistributionInfo() { RegionalType = (int)RightRegionType.Monimes, Code = RegionalTypeMonimes, Name = "Μόνιμες Καλλιέργειες (ΠΕ3)", LowerLimit = 1, UpperLimit = 4, ContributionPerHectar = 116, EquivalentHectarCorrectionFactor = 4.25M, RightCorrection = 0.803775711, UnitValue2026 = 254.799 } },
             };
 
     }
